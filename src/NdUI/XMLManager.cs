@@ -9,7 +9,7 @@ namespace ndUI
     {
 
         private static string current_dir = Application.StartupPath;
-        private static string template = current_dir + "\\ndUI_Project_Template.xml";
+        private static string template = Path.Combine(current_dir, "ndUI_Project_Template.xml");
 
         private static string xml_malformed_error = "This is a malformed XML file: ";
         public static XmlDocument xml_doc = new XmlDocument();

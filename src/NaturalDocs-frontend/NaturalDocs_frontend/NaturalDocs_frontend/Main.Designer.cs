@@ -106,6 +106,7 @@ namespace ndUI
             this.folder_dialog_image_directory = new System.Windows.Forms.FolderBrowserDialog();
             this.css_file_dialog = new System.Windows.Forms.OpenFileDialog();
             this.label14 = new System.Windows.Forms.Label();
+            this.color_dialog_output = new System.Windows.Forms.ColorDialog();
             this.menu_NDUI.SuspendLayout();
             this.GB_required_parameters.SuspendLayout();
             this.GB_optional_parameters.SuspendLayout();
@@ -699,6 +700,7 @@ namespace ndUI
             // 
             this.rich_application_output.BackColor = System.Drawing.Color.White;
             this.rich_application_output.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rich_application_output.ContextMenuStrip = this.context_for_application_output;
             this.rich_application_output.Location = new System.Drawing.Point(6, 22);
             this.rich_application_output.Name = "rich_application_output";
             this.rich_application_output.ReadOnly = true;
@@ -722,12 +724,14 @@ namespace ndUI
             this.contrext_item_change_bgc.Name = "contrext_item_change_bgc";
             this.contrext_item_change_bgc.Size = new System.Drawing.Size(212, 22);
             this.contrext_item_change_bgc.Text = "Change background color";
+            this.contrext_item_change_bgc.Click += new System.EventHandler(this.contrext_item_change_bgc_Click);
             // 
             // toolStripMenuItem8
             // 
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Size = new System.Drawing.Size(212, 22);
             this.toolStripMenuItem8.Text = "Change foreground color";
+            this.toolStripMenuItem8.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
             // 
             // GB_operation_progress
             // 
@@ -911,6 +915,7 @@ namespace ndUI
         private System.Windows.Forms.ContextMenuStrip context_for_application_output;
         private System.Windows.Forms.ToolStripMenuItem contrext_item_change_bgc;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ColorDialog color_dialog_output;
         #endregion
     }
 }

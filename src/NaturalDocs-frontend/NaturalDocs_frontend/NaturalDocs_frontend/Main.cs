@@ -81,8 +81,8 @@ namespace ndUI
                 for (int i = 0; i < CSS_files.Length; i++)
                 {
                     string removed_ext = CSS_files[i];
-                    removed_ext = removed_ext.Split('.')[0];
-                    CSS_files[i] = removed_ext.Substring(removed_ext.LastIndexOf("\\") + 1);
+                    removed_ext = Path.GetFileNameWithoutExtension(removed_ext);
+                    CSS_files[i] = removed_ext.Substring(removed_ext.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     check_CSS_select.Items.Add(CSS_files[i]);
                 }
 
@@ -233,10 +233,10 @@ namespace ndUI
             if (result == DialogResult.OK && file_name != "")
             {
                 XMLManager.load(file_name, true);
-                XMLManager.write("project", "directory", file_name.Substring(0, file_name.LastIndexOf("\\"))); /* The directory... */
-                this.project_dir = file_name.Substring(0, file_name.LastIndexOf("\\"));
+                XMLManager.write("project", "directory", file_name.Substring(0, file_name.LastIndexOf(Path.DirectorySeparatorChar))); /* The directory... */
+                this.project_dir = file_name.Substring(0, file_name.LastIndexOf(Path.DirectorySeparatorChar));
 
-                string name_with_path = file_name.Substring(file_name.LastIndexOf("\\") + 1);
+                string name_with_path = file_name.Substring(file_name.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string only_name = name_with_path.Substring(0, name_with_path.LastIndexOf(".")); /* Removing the ".xml" extension... */
                 XMLManager.write("project", "name", only_name);
 
@@ -375,7 +375,7 @@ namespace ndUI
 
                         output_format_changed = true;
 
-                        data[0] = data[0] + "--> [" + selected_format + "]";
+                        data[0] = data[0] + " --> [" + selected_format + "]";
 
                         check_output_dir.Items[temp_index] = data[0];
                     }
@@ -396,7 +396,7 @@ namespace ndUI
             string windows = @"C:\Program Files\NaturalDocs";
             string linux = "/opt/NaturalDocs";
 
-            string temp = windows;
+            string temp = Environment.OSVersion.Platform == PlatformID.Unix ? linux : windows;
 
             this.searchForNDExecutable(temp);
             this.searchForBrowser();
@@ -427,7 +427,7 @@ namespace ndUI
             string windows_temp = @"C:\Program Files";
             string linux_temp = "/usr/bin";
 
-            string temp = windows_temp;
+            string temp = Environment.OSVersion.Platform == PlatformID.Unix ? linux_temp : windows_temp;
 
             try
             {
@@ -540,6 +540,16 @@ namespace ndUI
             value = value.Replace("\"", "");
             if (value.EndsWith("\\")) value += "\\";
             return "\"" + value + "\"";
+        }
+
+        /// <summary>
+        /// It opens a document or a directory with the desktop's opener (xdg-open on Unix)...
+        /// </summary>
+        /// <param name="path"></param>
+        private static void openWithDesktop(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", quoteArgument(path));
+            else Process.Start(path);
         }
 
         /// <summary>
@@ -691,7 +701,7 @@ namespace ndUI
                                 if (bar_operation_progress.Value == bar_operation_progress.Maximum &&
                                     bool.Parse(XMLManager.read("options", "open_output_dir")[0]))
                                 {
-                                    System.Diagnostics.Process.Start(XMLManager.read("output_directory", "name")[0]);
+                                    openWithDesktop(XMLManager.read("output_directory", "name")[0]);
                                 }
 
                             }
@@ -830,9 +840,9 @@ namespace ndUI
             if (result == DialogResult.OK && file_name != "")
             {
                 File.Copy(XMLManager.Xml_project_file, file_name, true);
-                XMLManager.write("project", "directory", file_name.Substring(0, file_name.LastIndexOf("\\"))); /* The directory... */
+                XMLManager.write("project", "directory", file_name.Substring(0, file_name.LastIndexOf(Path.DirectorySeparatorChar))); /* The directory... */
 
-                string name_with_path = file_name.Substring(file_name.LastIndexOf("\\") + 1);
+                string name_with_path = file_name.Substring(file_name.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string only_name = name_with_path.Substring(0, name_with_path.LastIndexOf(".")); /* Removing the ".xml" extension... */
                 XMLManager.write("project", "name", only_name);
 
@@ -883,9 +893,9 @@ namespace ndUI
                     /* Sounds strange but, if there's no valid XML to open, XMLManager.Xml_project_file is an empty string... */
                     if (XMLManager.Xml_project_file != "")
                     {
-                        project_dir = file_name.Substring(0, file_name.LastIndexOf("\\")); /* The directory... */
+                        project_dir = file_name.Substring(0, file_name.LastIndexOf(Path.DirectorySeparatorChar)); /* The directory... */
 
-                        string name_with_path = file_name.Substring(file_name.LastIndexOf("\\") + 1);
+                        string name_with_path = file_name.Substring(file_name.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         string only_name = name_with_path.Substring(0, name_with_path.LastIndexOf(".")); /* Removing the ".xml" extension... */
 
                         /* Enabling the "close, save and save as..." buttons... */
@@ -1339,7 +1349,7 @@ namespace ndUI
             string temp_path_browser_selected = previewInBrowserToolStripMenuItem.Text;
             int selected_index = this.findBrowserPath(temp_path_browser_selected);
             procStartInfo.FileName = option_form.Listbox_installed_browser.Items[selected_index].ToString();
-            procStartInfo.Arguments = XMLManager.read("output_directory", "name")[0] + "\\index.html";
+            procStartInfo.Arguments = Path.Combine(XMLManager.read("output_directory", "name")[0], "index.html");
             Process.Start(procStartInfo);
         }
 
@@ -1381,7 +1391,17 @@ namespace ndUI
         /// <param name="e"></param>
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
+            if (color_dialog_output.ShowDialog() == DialogResult.OK) rich_application_output.ForeColor = color_dialog_output.Color;
+        }
 
+        /// <summary>
+        /// Click on the context menu item for the background color...
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void contrext_item_change_bgc_Click(object sender, EventArgs e)
+        {
+            if (color_dialog_output.ShowDialog() == DialogResult.OK) rich_application_output.BackColor = color_dialog_output.Color;
         }
 
         /// <summary>
@@ -1437,7 +1457,7 @@ namespace ndUI
         private void naturalDocsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string current_directory = System.Environment.CurrentDirectory;
-            Process.Start(current_directory + "\\documentation\\ndUI_documentation.html");
+            openWithDesktop(Path.Combine(current_directory, "documentation", "ndUI_documentation.html"));
         }
 
         #endregion

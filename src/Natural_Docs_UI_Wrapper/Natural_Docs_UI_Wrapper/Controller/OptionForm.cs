@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ndUI
@@ -89,7 +90,7 @@ namespace ndUI
                     else
                         XMLManager.writeATag("options", "browser", new string[] { "name" }, new string[] { (string)Listbox_installed_browser.Items[i] });
 
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void Form2_Load(object sender, EventArgs e)
@@ -119,7 +120,7 @@ namespace ndUI
                 if (Listbox_installed_browser.Items.Contains(browser))
                     Listbox_installed_browser.Items.Remove(browser);
             lb_installed_browser_update_values.RemoveRange(0, lb_installed_browser_update_values.Count);
-            this.Hide();
+            this.DialogResult = DialogResult.Cancel;
         }
 
         private void check_project_saving_Click(object sender, System.EventArgs e)
@@ -189,7 +190,7 @@ namespace ndUI
             {
 
                 form1.PreviewInBrowserToolStripMenuItem.Enabled = true;
-                string str = selected_browser.Substring(selected_browser.LastIndexOf("\\") + 1);
+                string str = selected_browser.Substring(selected_browser.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string name = str.Split('.')[0];
                 form1.PreviewInBrowserToolStripMenuItem.Text = "Preview In Browser (" + name.ToUpper() + ")";
                 XMLManager.write("options", "preview_in_browser", name.ToUpper());
