@@ -784,6 +784,7 @@ namespace ndUI
             enableAllControls(false);
             restoreFileMenuItems();
             restoreProjectMenuItems();
+            XMLManager.file_saved = true; /* Nothing of the closed project is left to save... */
 
             bar_operation_progress.Value = 0;
             rich_application_output.Clear();
@@ -1025,6 +1026,8 @@ namespace ndUI
 
                         CheckBox temp_open_output_dir = (CheckBox)(this.option_form.Controls.Find("check_open_output_dir", true)[0]);
                         temp_open_output_dir.Checked = XMLManager.read("options", "open_output_dir")[0] == "True";
+
+                        XMLManager.file_saved = true; /* Filling the controls has changed nothing... */
 
                     }
 
