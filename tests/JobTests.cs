@@ -62,6 +62,7 @@ namespace ndUI.Tests
             CollectionAssert.AreEqual(new[] { output }, Read("output_directory", "name"));
             CollectionAssert.AreEqual(new[] { "FramedHTML" }, Read("output_directory", "format"));
             Assert.AreEqual(output + " --> [FramedHTML]", outputs.Items[0]);
+            Assert.IsTrue(outputs.GetItemChecked(0));
 
             ClickItem(inputs, 0); /* a checked again... */
             CollectionAssert.AreEquivalent(new[] { a, b }, Read("input_directory", "name"));
@@ -150,10 +151,12 @@ namespace ndUI.Tests
                 Answer(browser);
                 Click(Field(f, "btn_location_browser"));
                 Click(Field(f, "check_open_output_dir"));
+                Click(Field(f, "check_project_saving"));
                 Click(Field(f, "btn_ok"));
             });
             Click("saveProjectToolStripMenuItem");
             Click("closeProjectToolStripMenuItem");
+            Get<OptionForm>("option_form").Timer_on_save.Enabled = false;
             Get<OptionForm>("option_form").Listbox_installed_browser.Items.Clear();
 
             Answer(file);
@@ -170,6 +173,7 @@ namespace ndUI.Tests
             Assert.AreEqual("/opt/NaturalDocs", options.Txt_nd_location.Text);
             CollectionAssert.AreEqual(new[] { browser }, options.Listbox_installed_browser.Items);
             Assert.IsTrue(((CheckBox)Field(options, "check_open_output_dir")).Checked);
+            Assert.IsTrue(options.Timer_on_save.Enabled);
 
             Click("closeProjectToolStripMenuItem"); /* Nothing changed since the opening: no prompt... */
             Assert.IsFalse(Get<Button>("btn_input_dir").Enabled);

@@ -118,7 +118,9 @@ namespace ndUI.Tests
 
             StringAssert.Contains("Parsing 1 file", Get<RichTextBox>("rich_application_output").Text);
             FileAssert.AreEqual("/opt/NaturalDocs/Styles/Roman.css", Path.Combine(output, "styles", "main.css"));
-            StringAssert.StartsWith(output, Recorded(opener));
+            Recorded(opener);
+            System.Threading.Thread.Sleep(500); /* every opener started has written its line... */
+            CollectionAssert.AreEqual(new[] { output, output }, File.ReadAllLines(opener + ".args"));
         }
     }
 }

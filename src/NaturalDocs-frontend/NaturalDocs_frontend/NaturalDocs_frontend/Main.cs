@@ -378,6 +378,7 @@ namespace ndUI
                         data[0] = data[0] + " --> [" + selected_format + "]";
 
                         check_output_dir.Items[temp_index] = data[0];
+                        check_output_dir.SetItemChecked(temp_index, true);
                     }
                 }
             }
@@ -698,14 +699,14 @@ namespace ndUI
                             {
                                 bar_operation_progress.PerformStep();
                                 rich_application_output.Text += line + "\n";
-                                if (bar_operation_progress.Value == bar_operation_progress.Maximum &&
-                                    bool.Parse(XMLManager.read("options", "open_output_dir")[0]))
-                                {
-                                    openWithDesktop(XMLManager.read("output_directory", "name")[0]);
-                                }
-
                             }
                         } while (line != null);
+
+                        if (bar_operation_progress.Value == bar_operation_progress.Maximum &&
+                            bool.Parse(XMLManager.read("options", "open_output_dir")[0]))
+                        {
+                            openWithDesktop(XMLManager.read("output_directory", "name")[0]);
+                        }
                     }
                     else
                         rich_application_output.Text = output;
@@ -1019,6 +1020,7 @@ namespace ndUI
                             temp_updown.Value = decimal.Parse(XMLManager.read("project_autosaving", "every_mins")[0]);
                             temp_updown.Enabled = true;
                         }
+                        option_form.Timer_on_save.Enabled = temp_enable_autosaving.Checked;
 
                         CheckBox temp_tooltips_enabled = (CheckBox)(this.option_form.Controls.Find("check_enable_tooltips", true)[0]);
                         temp_tooltips_enabled.Checked = XMLManager.read("options", "tooltip_enabled")[0] == "True";

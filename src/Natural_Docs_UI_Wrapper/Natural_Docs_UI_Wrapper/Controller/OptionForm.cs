@@ -68,6 +68,11 @@ namespace ndUI
             set { listbox_installed_browser = value; }
         }
 
+        public Timer Timer_on_save
+        {
+            get { return timer_on_save; }
+        }
+
         private void btn_ok_Click(object sender, EventArgs e)
         {
             // clear buffer, because button Ok is pressed, so all value in listbox are saved already
