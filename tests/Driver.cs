@@ -161,6 +161,15 @@ namespace ndUI.Tests
             typeof(Control).GetMethod("OnMouseUp", All).Invoke(list, new object[] { at });
         }
 
+        /// <summary>
+        /// A key pressed in a control, routed as a command key: the control first, then its window and menus...
+        /// </summary>
+        protected static void Key(Control control, Keys keys)
+        {
+            Message message = Message.Create(control.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            typeof(Control).GetMethod("ProcessCmdKey", All).Invoke(control, new object[] { message, keys });
+        }
+
         protected static void Leave(Control control)
         {
             typeof(Control).GetMethod("OnLeave", All).Invoke(control, new object[] { EventArgs.Empty });

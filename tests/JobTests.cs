@@ -183,6 +183,13 @@ namespace ndUI.Tests
         public void Close_asks_about_unsaved_changes_and_exit_closes_the_window()
         {
             NewProject("closing");
+            Click("advancedModeToolStripMenuItem");
+            TextBox charset = Get<TextBox>("txt_charset");
+            charset.Text = "UTF-8";
+            charset.Focus();
+            charset.SelectAll();
+            Key(charset, Keys.Control | Keys.C); /* A copy, not a close... */
+            Assert.IsTrue(Get<Button>("btn_input_dir").Enabled);
 
             Answer(DialogResult.No);
             Click("closeProjectToolStripMenuItem");
@@ -192,7 +199,7 @@ namespace ndUI.Tests
             Assert.IsTrue(main.Visible);
 
             Answer(DialogResult.Yes);
-            Click("closeProjectToolStripMenuItem");
+            Key(charset, Keys.Control | Keys.W);
             Assert.IsFalse(Get<Button>("btn_input_dir").Enabled);
             Assert.AreEqual("Close Project", Get<ToolStripMenuItem>("closeProjectToolStripMenuItem").Text);
             Assert.AreEqual(3, messages.Count);
@@ -225,6 +232,13 @@ namespace ndUI.Tests
             ProgressBar bar = Get<ProgressBar>("bar_operation_progress");
             Assert.AreEqual(bar.Maximum, bar.Value);
             Assert.AreEqual("Build ended.", main.Label_status.Text);
+
+            /* A long output is read to its end, however the error stream is read first... */
+            string chatty = Folder("NaturalDocs");
+            File.WriteAllText(Path.Combine(chatty, "NaturalDocs"), "alarm 20;\nprint \"\\n\" x 70000, \"Finished.\\n\";\n");
+            Options(f => { f.Txt_nd_location.Text = chatty; Click(Field(f, "btn_ok")); });
+            Click("buildToolStripMenuItem");
+            StringAssert.EndsWith("Finished.\n", Get<RichTextBox>("rich_application_output").Text);
         }
 
         [Test]
@@ -272,9 +286,21 @@ namespace ndUI.Tests
             OptionForm options = Get<OptionForm>("option_form");
             Assert.IsNotEmpty(((ToolTip)Field(options, "tooltip_input_dirs")).GetToolTip(Get<CheckedListBox>("check_input_dir")));
 
-            Options(f => { f.Txt_nd_location.Text = "/usr/share/doc"; Click(Field(f, "btn_cancel")); });
+            Options(f =>
+            {
+                f.Txt_nd_location.Text = "/usr/share/doc";
+                Click(Field(f, "check_enable_tooltips"));
+                Click(Field(f, "check_open_output_dir"));
+                Click(Field(f, "check_project_saving"));
+                Click(Field(f, "btn_cancel"));
+            });
             Assert.IsTrue(main.Enabled);
             Assert.AreEqual("/opt/NaturalDocs", options.Txt_nd_location.Text);
+            Assert.AreEqual("True", Read("options", "tooltip_enabled")[0]);
+            Assert.AreEqual("True", Read("options", "open_output_dir")[0]);
+            Assert.AreEqual("False", Read("project_autosaving", "value")[0]);
+            Assert.IsFalse(options.Timer_on_save.Enabled);
+            Assert.IsNotEmpty(((ToolTip)Field(options, "tooltip_input_dirs")).GetToolTip(Get<CheckedListBox>("check_input_dir")));
 
             Options(f => { f.Txt_nd_location.Text = "/usr/share/doc"; Click(Field(f, "btn_ok")); });
             Assert.IsFalse(main.BuildToolStripMenuItem.Enabled);

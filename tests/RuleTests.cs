@@ -42,6 +42,7 @@ namespace ndUI.Tests
             var tags = (Dictionary<string, string>[][])XmlManager("readATag", "input_directory");
             Assert.AreEqual(2, tags.Length);
             Assert.AreEqual(0, tags[0].Length);
+            Assert.IsFalse((bool)XmlManager("attributeValueExsists", "input_directory", "name", "/a"));
             var output = (Dictionary<string, string>[][])XmlManager("readATag", "output_directory");
             Assert.AreEqual("", output[0][1]["format"]);
 
@@ -79,6 +80,15 @@ namespace ndUI.Tests
             StringAssert.StartsWith("This is a malformed XML file: ", messages[0]);
             Assert.AreEqual("The XML file doesn't contain a valid ndUI structure.", messages[1]);
             Assert.IsFalse(Get<Button>("btn_input_dir").Enabled);
+
+            /* A malformed file leaves the open project whole... */
+            string kept = NewProject("kept"), input = Folder("in");
+            Answer(input, DialogResult.Yes, broken, DialogResult.OK);
+            Click("btn_input_dir");
+            Click("openProjectToolStripMenuItem");
+            Assert.AreEqual("Save kept", Get<ToolStripMenuItem>("saveProjectToolStripMenuItem").Text);
+            Click("saveProjectToolStripMenuItem");
+            CollectionAssert.AreEqual(new[] { input }, OnDisk(kept, "input_directory", "name"));
         }
 
         [Test]

@@ -28,8 +28,10 @@ namespace ndUI
 
             try
             {
-                xml_doc.XmlResolver = null;
-                xml_doc.Load(name);
+                XmlDocument loaded_doc = new XmlDocument(); /* A malformed file leaves the open project as it is... */
+                loaded_doc.XmlResolver = null;
+                loaded_doc.Load(name);
+                xml_doc = loaded_doc;
                 xml_project_file = name;
             }
             catch(XmlException e)
@@ -132,7 +134,7 @@ namespace ndUI
                 XmlAttributeCollection attributes = node.Attributes;
                 XmlAttribute attribute = attributes[attribute_name];
 
-                if (attribute.Value == attribute_value) return true;
+                if (attribute != null && attribute.Value == attribute_value) return true;
             }
 
             return false;

@@ -73,6 +73,7 @@ namespace ndUI
                  * It deletes the items, whether there are CSS files in this path...
                 */
                 check_CSS_select.Items.Clear();
+                css_items_counter = 0; /* No style is checked any more... */
                 check_CSS_select.Items.Add("Default");
                 check_CSS_select.Items.Add("Small");
                 check_CSS_select.Items.Add("Roman");
@@ -684,9 +685,11 @@ namespace ndUI
                     proc = System.Diagnostics.Process.Start(procStartInfo);
 
                     StreamReader err_redirect = proc.StandardError;
-                    StreamReader output_redirect = proc.StandardOutput;
+                    /* The output stream is read meanwhile, so that a long output can't fill its pipe and stop NaturalDocs... */
+                    System.Threading.Tasks.Task<string> output_read = proc.StandardOutput.ReadToEndAsync();
                     /* The error stream is read first... */
                     string output = err_redirect.ReadToEnd();
+                    StringReader output_redirect = new StringReader(output_read.Result);
 
                     if (output.Length == 0)
                     {
@@ -710,6 +713,7 @@ namespace ndUI
                     }
                     else
                         rich_application_output.Text = output;
+                    proc.Close(); /* It releases the process and its streams... */
 
                     label_status.Text = "Build ended.";
                     timer_status.Enabled = true; /* Enable Timer Back In Case Of Success... */
@@ -892,8 +896,8 @@ namespace ndUI
                     MessageBox.Show(this.no_valid_xml_msg, "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else
                 {
-                    /* Sounds strange but, if there's no valid XML to open, XMLManager.Xml_project_file is an empty string... */
-                    if (XMLManager.Xml_project_file != "")
+                    /* Sounds strange but, if there's no valid XML to open, XMLManager.Xml_project_file is not this file (the open project's or an empty string)... */
+                    if (XMLManager.Xml_project_file == file_name)
                     {
                         project_dir = file_name.Substring(0, file_name.LastIndexOf(Path.DirectorySeparatorChar)); /* The directory... */
 

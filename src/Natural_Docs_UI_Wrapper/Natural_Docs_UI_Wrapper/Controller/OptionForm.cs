@@ -114,10 +114,10 @@ namespace ndUI
             // restore previous values before update by user
             txt_nd_location.Text = controls_values["txt_nd_location"];
             txt_browser_location.Text = controls_values["txt_browser_location"];
-            check_project_saving.Checked = bool.Parse(controls_values["check_project_saving"]);
-            check_enable_tooltips.Checked = bool.Parse(controls_values["check_enable_tooltips"]);
+            restoreCheckBox(check_project_saving, check_project_saving_Click);
+            restoreCheckBox(check_enable_tooltips, check_enable_tooltips_Click);
             updown.Value = int.Parse(controls_values["updown"]);
-            check_open_output_dir.Checked = bool.Parse(controls_values["check_open_output_dir"]);
+            restoreCheckBox(check_open_output_dir, check_open_output_dir_Click);
 
             // update the previous browser list_box values added the execution on this running, 
             // reset only to previous added after restoring
@@ -128,11 +128,22 @@ namespace ndUI
             this.DialogResult = DialogResult.Cancel;
         }
 
+        /// <summary>
+        /// It gives a check box its remembered value back and, when that changes it, runs its click handler as a click does...
+        /// </summary>
+        private void restoreCheckBox(CheckBox check_box, EventHandler check_box_click)
+        {
+            bool previous_value = bool.Parse(controls_values[check_box.Name]);
+            if (check_box.Checked == previous_value) return;
+            check_box.Checked = previous_value;
+            check_box_click(check_box, EventArgs.Empty);
+        }
+
         private void check_project_saving_Click(object sender, System.EventArgs e)
         {
             updown.Enabled =
-            updown.ReadOnly =
             timer_on_save.Enabled = check_project_saving.Checked;
+            updown.ReadOnly = !check_project_saving.Checked;
 
             XMLManager.write("project_autosaving", "value", "" + check_project_saving.Checked + "");
         }
