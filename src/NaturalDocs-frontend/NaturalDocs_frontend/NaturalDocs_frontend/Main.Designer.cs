@@ -797,8 +797,8 @@ namespace ndUI
             this.Name = "Main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ndUI - A Natural Docs Frontend";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
+            this.Load += new System.EventHandler(this.Main_Load);
             this.menu_NDUI.ResumeLayout(false);
             this.menu_NDUI.PerformLayout();
             this.GB_required_parameters.ResumeLayout(false);

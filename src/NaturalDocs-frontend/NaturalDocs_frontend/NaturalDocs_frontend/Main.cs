@@ -391,7 +391,7 @@ namespace ndUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             this.enableAllControls(false);
 
@@ -512,7 +512,7 @@ namespace ndUI
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             /*
-             * The search in the "Form1_Load" event failed and NaturalDocs hasn't been found, so search it
+             * The search in the "Main_Load" event failed and NaturalDocs hasn't been found, so search it
              * in the "Preferences" form panel...
              */
             if (nd_file_search.Length > 0 /* Something has been found... */
@@ -800,7 +800,7 @@ namespace ndUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult choice = DialogResult.None;
             if (!XMLManager.file_saved)

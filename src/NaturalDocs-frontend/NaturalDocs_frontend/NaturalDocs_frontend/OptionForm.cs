@@ -11,7 +11,7 @@ namespace ndUI
         private Dictionary<string, string> controls_values = new Dictionary<string, string>();
         private Dictionary<string, string> tooltips_text = new Dictionary<string, string>();
         private List<string> lb_installed_browser_update_values = new List<string>();
-        private Main form1;
+        private Main main_form;
         private string selected_browser = "";
 
 
@@ -20,10 +20,10 @@ namespace ndUI
             InitializeComponent();
         }
 
-        public OptionForm(Main form1)
+        public OptionForm(Main main_form)
             : this()
         {
-            this.form1 = form1;
+            this.main_form = main_form;
             tooltips_text["--input"] = "The input (source) directory.\nNatural Docs will build the documentation from the files in this directory " +
                 "and all its subdirectories.\nYou can specify it multiple times to include multiple directories.";
             tooltips_text["--output"] = "The output format and directory.\nThis can also be specified multiple times, " +
@@ -78,7 +78,7 @@ namespace ndUI
             // clear buffer, because button Ok is pressed, so all value in listbox are saved already
             lb_installed_browser_update_values.RemoveRange(0, lb_installed_browser_update_values.Count);
 
-            form1.BuildToolStripMenuItem.Enabled = (txt_nd_location.Text.LastIndexOf("NaturalDocs") != -1);
+            main_form.BuildToolStripMenuItem.Enabled = (txt_nd_location.Text.LastIndexOf("NaturalDocs") != -1);
             XMLManager.write("options", "nd_location", txt_nd_location.Text);
 
             if (!updown.ReadOnly)
@@ -98,7 +98,7 @@ namespace ndUI
             this.DialogResult = DialogResult.OK;
         }
 
-        private void Form2_Load(object sender, EventArgs e)
+        private void OptionForm_Load(object sender, EventArgs e)
         {
             // remember all the displayed value
             controls_values["txt_nd_location"] = txt_nd_location.Text;
@@ -177,8 +177,8 @@ namespace ndUI
 
         public void enableToolTips()
         {
-            Control gb_required_params = form1.Controls["GB_required_parameters"],
-                    gb_optional_params = form1.Controls["GB_optional_parameters"];
+            Control gb_required_params = main_form.Controls["GB_required_parameters"],
+                    gb_optional_params = main_form.Controls["GB_optional_parameters"];
             tooltip_input_dirs.SetToolTip(gb_required_params.Controls["check_input_dir"], tooltips_text["--input"]);
             tooltip_output_format.RemoveAll();
             tooltip_output_format.SetToolTip(gb_required_params.Controls["check_output_dir"], tooltips_text["--output"]);
@@ -197,7 +197,7 @@ namespace ndUI
 
         private void listbox_installed_browser_Click(object sender, EventArgs e)
         {
-            int index = form1.index_browser_choosed = listbox_installed_browser.SelectedIndex;
+            int index = main_form.index_browser_choosed = listbox_installed_browser.SelectedIndex;
             if (index < 0)
                 return;
             selected_browser = (string)listbox_installed_browser.Items[index];
@@ -205,10 +205,10 @@ namespace ndUI
             if (selected_browser.Length > 0)
             {
 
-                form1.PreviewInBrowserToolStripMenuItem.Enabled = true;
+                main_form.PreviewInBrowserToolStripMenuItem.Enabled = true;
                 string str = selected_browser.Substring(selected_browser.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string name = str.Split('.')[0];
-                form1.PreviewInBrowserToolStripMenuItem.Text = "Preview In Browser (" + name.ToUpper() + ")";
+                main_form.PreviewInBrowserToolStripMenuItem.Text = "Preview In Browser (" + name.ToUpper() + ")";
                 XMLManager.write("options", "preview_in_browser", name.ToUpper());
 
                 
@@ -247,8 +247,8 @@ namespace ndUI
         private void timer_on_save_Tick(object sender, EventArgs e)
         {
             XMLManager.save();
-            form1.Label_status.Text = "Current project saved.";
-            form1.Timer_status.Enabled = true;
+            main_form.Label_status.Text = "Current project saved.";
+            main_form.Timer_status.Enabled = true;
         }
 
         private void updown_ValueChanged(object sender, EventArgs e)
