@@ -92,8 +92,8 @@ namespace ndUI
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.rich_application_output = new System.Windows.Forms.RichTextBox();
             this.context_for_application_output = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.contrext_item_change_bgc = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.context_item_change_bgc = new System.Windows.Forms.ToolStripMenuItem();
+            this.context_item_change_fgc = new System.Windows.Forms.ToolStripMenuItem();
             this.GB_operation_progress = new System.Windows.Forms.GroupBox();
             this.bar_operation_progress = new System.Windows.Forms.ProgressBar();
             this.open_dialog_input_dir = new System.Windows.Forms.FolderBrowserDialog();
@@ -713,25 +713,25 @@ namespace ndUI
             // context_for_application_output
             // 
             this.context_for_application_output.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.contrext_item_change_bgc,
-            this.toolStripMenuItem8});
+            this.context_item_change_bgc,
+            this.context_item_change_fgc});
             this.context_for_application_output.Name = "context_for_application_output";
             this.context_for_application_output.Size = new System.Drawing.Size(213, 48);
             this.context_for_application_output.Text = "Preferences";
             // 
-            // contrext_item_change_bgc
+            // context_item_change_bgc
             // 
-            this.contrext_item_change_bgc.Name = "contrext_item_change_bgc";
-            this.contrext_item_change_bgc.Size = new System.Drawing.Size(212, 22);
-            this.contrext_item_change_bgc.Text = "Change background color";
-            this.contrext_item_change_bgc.Click += new System.EventHandler(this.contrext_item_change_bgc_Click);
+            this.context_item_change_bgc.Name = "context_item_change_bgc";
+            this.context_item_change_bgc.Size = new System.Drawing.Size(212, 22);
+            this.context_item_change_bgc.Text = "Change background color";
+            this.context_item_change_bgc.Click += new System.EventHandler(this.context_item_change_bgc_Click);
             // 
-            // toolStripMenuItem8
+            // context_item_change_fgc
             // 
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Size = new System.Drawing.Size(212, 22);
-            this.toolStripMenuItem8.Text = "Change foreground color";
-            this.toolStripMenuItem8.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
+            this.context_item_change_fgc.Name = "context_item_change_fgc";
+            this.context_item_change_fgc.Size = new System.Drawing.Size(212, 22);
+            this.context_item_change_fgc.Text = "Change foreground color";
+            this.context_item_change_fgc.Click += new System.EventHandler(this.context_item_change_fgc_Click);
             // 
             // GB_operation_progress
             // 
@@ -913,8 +913,8 @@ namespace ndUI
         private System.Windows.Forms.OpenFileDialog css_file_dialog;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.ContextMenuStrip context_for_application_output;
-        private System.Windows.Forms.ToolStripMenuItem contrext_item_change_bgc;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem context_item_change_bgc;
+        private System.Windows.Forms.ToolStripMenuItem context_item_change_fgc;
         private System.Windows.Forms.ColorDialog color_dialog_output;
         #endregion
     }

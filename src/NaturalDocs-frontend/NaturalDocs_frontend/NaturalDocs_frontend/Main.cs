@@ -1398,7 +1398,7 @@ namespace ndUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void context_item_change_fgc_Click(object sender, EventArgs e)
         {
             if (color_dialog_output.ShowDialog() == DialogResult.OK) rich_application_output.ForeColor = color_dialog_output.Color;
         }
@@ -1408,7 +1408,7 @@ namespace ndUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void contrext_item_change_bgc_Click(object sender, EventArgs e)
+        private void context_item_change_bgc_Click(object sender, EventArgs e)
         {
             if (color_dialog_output.ShowDialog() == DialogResult.OK) rich_application_output.BackColor = color_dialog_output.Color;
         }
