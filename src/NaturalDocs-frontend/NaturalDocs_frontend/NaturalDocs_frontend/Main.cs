@@ -1268,24 +1268,24 @@ namespace ndUI
                 if (temporary_selected_item != null)
                 {
                     string selected_item = check_output_dir.SelectedItem.ToString();
-                    string[] root_type_version = this.parseOutputFormat(selected_item);
+                    string[] path_and_format = this.parseOutputFormat(selected_item);
 
                     if (check_output_dir.GetItemChecked(selected_current_index)) // That item has been checked...
                     {
                         if (this.howManyItemsChecked(check_output_dir) == 1) // It's the first added directory in the XML...
                         {
-                            XMLManager.write("output_directory", "name", root_type_version[0]);
-                            XMLManager.write("output_directory", "format", root_type_version[1]);
+                            XMLManager.write("output_directory", "name", path_and_format[0]);
+                            XMLManager.write("output_directory", "format", path_and_format[1]);
                         }
                         else // It creates a multiple tag with two attributes...
                             XMLManager.writeATag("ndUI", "output_directory", new string[] { "name", "format" },
-                                new string[] { root_type_version[0], root_type_version[1] });
+                                new string[] { path_and_format[0], path_and_format[1] });
                     }
                     else // It's dechecked...
                     {
                         if (this.howManyItemsChecked(check_output_dir) == 0)
                             XMLManager.removeTagAttributes("output_directory", true, new string[] { "name", "format" });
-                        else XMLManager.removeATag("output_directory", "name", root_type_version[0]);
+                        else XMLManager.removeATag("output_directory", "name", path_and_format[0]);
                     }
                 }
             }
@@ -1295,14 +1295,14 @@ namespace ndUI
         /// <summary>
         /// It parses the chain passed by parameter with format and path embedded...
         /// </summary>
-        /// <param name="v"></param>
+        /// <param name="output_item"></param>
         /// <returns></returns>
-        private string[] parseOutputFormat(string v)
+        private string[] parseOutputFormat(string output_item)
         {
             string[] separator = new string[] { "-->" };
-            string[] result = v.Split(separator, StringSplitOptions.None);
-            string type_version = result[1].Substring(2, result[1].Contains("FramedHTML") ? "FramedHTML".Length : "HTML".Length);
-            return new string[] { result[0].Trim(), type_version };
+            string[] result = output_item.Split(separator, StringSplitOptions.None);
+            string format = result[1].Substring(2, result[1].Contains("FramedHTML") ? "FramedHTML".Length : "HTML".Length);
+            return new string[] { result[0].Trim(), format };
         }
 
         /// <summary>
@@ -1364,20 +1364,20 @@ namespace ndUI
 
         private int findBrowserPath(string browser_name)
         {
-            string start_reg_ex = "";
-            int path = 0;
+            string shown_name = "";
+            int position = 0;
             int start = browser_name.IndexOf("(");
             int end = browser_name.IndexOf(")");
 
-            start_reg_ex = browser_name.Substring(start + 1, end - start - 1);
+            shown_name = browser_name.Substring(start + 1, end - start - 1);
 
             for (int i = 0; i < option_form.Listbox_installed_browser.Items.Count; i++)
-                if (option_form.Listbox_installed_browser.Items[i].ToString().ToUpper().IndexOf(start_reg_ex) != -1)
+                if (option_form.Listbox_installed_browser.Items[i].ToString().ToUpper().IndexOf(shown_name) != -1)
                 {
-                    path = i;
+                    position = i;
                 }
 
-            return path;
+            return position;
         }
 
 
