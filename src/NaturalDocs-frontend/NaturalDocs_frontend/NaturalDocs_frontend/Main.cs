@@ -439,7 +439,6 @@ namespace ndUI
                  */
                 if (getOperatingSystemName() == "7" || getOperatingSystemName() == "Vista" || getOperatingSystemName() == "XP")
                 {
-                    string current_user_identity = WindowsIdentity.GetCurrent().Name;
                     string logged_user = "";
                     if (WindowsIdentity.GetCurrent().Name.Split('\\').Length > 0) logged_user = WindowsIdentity.GetCurrent().Name.Split('\\')[1];
 
@@ -681,8 +680,7 @@ namespace ndUI
                     procStartInfo.RedirectStandardOutput = true;
                     procStartInfo.RedirectStandardError = true;
 
-                    System.Diagnostics.Process proc;
-                    proc = System.Diagnostics.Process.Start(procStartInfo);
+                    Process proc = Process.Start(procStartInfo);
 
                     StreamReader err_redirect = proc.StandardError;
                     /* The output stream is read meanwhile, so that a long output can't fill its pipe and stop NaturalDocs... */
@@ -970,7 +968,7 @@ namespace ndUI
                         check_suppresses.Checked = bool.Parse(XMLManager.read("quiet", "value")[0]);
 
                         /* Enabling "Advanced mode" and "Enable output" controls according to project's settings... */
-                        bool advanced_mode = XMLManager.read("options", "advanced_mode")[0] == "True" ? true : false;
+                        bool advanced_mode = XMLManager.read("options", "advanced_mode")[0] == "True";
                         advancedModeToolStripMenuItem.Enabled = true;
                         if (advanced_mode)
                         {
@@ -983,7 +981,7 @@ namespace ndUI
                             enableOptionalParametersControls(false);
                         }
 
-                        bool enable_output = XMLManager.read("options", "enable_output")[0] == "True" ? true : false;
+                        bool enable_output = XMLManager.read("options", "enable_output")[0] == "True";
                         showOutputToolStripMenuItem.Enabled = true;
                         if (enable_output)
                         {
@@ -1006,7 +1004,7 @@ namespace ndUI
                             previewInBrowserToolStripMenuItem.Text = "Preview In Browser (" + preview_in_browser + ")";
                         }
 
-                        TextBox nd_location = (TextBox)this.option_form.Controls.Find("txt_nd_location", true)[0];
+                        TextBox nd_location = option_form.Txt_nd_location;
                         nd_location.Text = XMLManager.read("options", "nd_location")[0];
                         buildToolStripMenuItem.Enabled = nd_location.Text.LastIndexOf("NaturalDocs") != -1;
 

@@ -145,7 +145,7 @@ namespace ndUI
             timer_on_save.Enabled = check_project_saving.Checked;
             updown.ReadOnly = !check_project_saving.Checked;
 
-            XMLManager.write("project_autosaving", "value", "" + check_project_saving.Checked + "");
+            XMLManager.write("project_autosaving", "value", check_project_saving.Checked.ToString());
         }
 
         private void check_enable_tooltips_Click(object sender, System.EventArgs e)
